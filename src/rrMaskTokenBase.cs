@@ -10,7 +10,7 @@ namespace MELDADEX.Fashion.Common
     {
         #region Variables
 
-        private string token;
+        private string mask;
         private string name;
 
         #endregion
@@ -25,7 +25,7 @@ namespace MELDADEX.Fashion.Common
 
         public rrMaskTokenBase(string mask, string name)
         {
-            this.token = mask;
+            this.mask = mask;
             this.name = name;
         }
 
@@ -35,7 +35,7 @@ namespace MELDADEX.Fashion.Common
 
         public string Mask
         {
-            get { return this.token; }
+            get { return this.mask; }
         }
 
         public string Description

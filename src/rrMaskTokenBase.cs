@@ -50,7 +50,7 @@ namespace MELDADEX.Fashion.Common
     {
         #region Varaibles
 
-        string test;
+        string sample;
 
         #endregion
 
@@ -62,18 +62,18 @@ namespace MELDADEX.Fashion.Common
         /// </summary>
         public override string Format(string text, byte length)
         {
-            string test = String.IsNullOrEmpty(text) ? this.test : text;
-            return length <= 0 || test == null || test.Length <= length ? test : test.Substring(0, length);
+            string value = String.IsNullOrEmpty(text) ? this.sample : text;
+            return length <= 0 || value == null || value.Length <= length ? value : value.Substring(0, length);
         }
 
         #endregion
 
         #region Constructor
 
-        public rrMaskTokenText(string mask, string name, string test)
+        public rrMaskTokenText(string mask, string name, string sample)
             : base(mask, name)
         {
-            this.test = test;
+            this.sample = sample;
         }
 
         #endregion
@@ -95,10 +95,10 @@ namespace MELDADEX.Fashion.Common
         /// </summary>
         public override string Format(string text, byte length)
         {
-            string test = String.IsNullOrEmpty(text) ? "1" : text;
+            string value = String.IsNullOrEmpty(text) ? "1" : text;
             if (length == 0)
                 length = this.length;
-            return length <= test.Length ? test : test.PadLeft(length, '0');
+            return length <= value.Length ? value : value.PadLeft(length, '0');
         }
 
         #endregion

@@ -21,7 +21,7 @@ namespace MELDADEX.Fashion.Common
 
         #endregion
 
-        #region Contructor
+        #region Constructor
 
         public rrMaskTokenBase(string mask, string name)
         {
@@ -48,7 +48,7 @@ namespace MELDADEX.Fashion.Common
 
     public class rrMaskTokenText : rrMaskTokenBase
     {
-        #region Varaibles
+        #region Variables
 
         string sample;
 
